@@ -1,7 +1,9 @@
 #!/bin/sh
 # Stand-in for the IBM i server: starts the local PostgreSQL 15 cluster, creates role and database
-# caldalio (password caldalio) and loads libraries DJPGM30 and DJDATA30 with fresh demo data.
+# caldalio (password caldalio; another name may be given as $1) and loads libraries DJPGM30 and DJDATA30
+# with fresh demo data.
 set -e
+name=${1:-caldalio}
 cd "$(dirname "$0")"
 
 as_postgres()
@@ -24,16 +26,16 @@ until /usr/bin/pg_isready -q -h 127.0.0.1 -p 5432; do
 done
 
 cd /tmp
-as_postgres /usr/bin/psql -q -X -v ON_ERROR_STOP=1 -d postgres <<'SQL'
-SELECT format('CREATE ROLE caldalio LOGIN PASSWORD %L', 'caldalio')
-    WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'caldalio') \gexec
-ALTER ROLE caldalio LOGIN PASSWORD 'caldalio';
-SELECT 'CREATE DATABASE caldalio OWNER caldalio'
-    WHERE NOT EXISTS (SELECT FROM pg_database WHERE datname = 'caldalio') \gexec
-ALTER DATABASE caldalio SET datestyle TO 'ISO, MDY';
+as_postgres /usr/bin/psql -q -X -v ON_ERROR_STOP=1 -v name="$name" -d postgres <<'SQL'
+SELECT format('CREATE ROLE %I LOGIN', :'name')
+    WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = :'name') \gexec
+ALTER ROLE :"name" LOGIN PASSWORD :'name';
+SELECT format('CREATE DATABASE %I OWNER %I', :'name', :'name')
+    WHERE NOT EXISTS (SELECT FROM pg_database WHERE datname = :'name') \gexec
+ALTER DATABASE :"name" SET datestyle TO 'ISO, MDY';
 SQL
 cd - > /dev/null
 
-PGPASSWORD=caldalio /usr/bin/psql -q -X -v ON_ERROR_STOP=1 -h 127.0.0.1 -U caldalio -d caldalio \
+PGPASSWORD=$name /usr/bin/psql -q -X -v ON_ERROR_STOP=1 -h 127.0.0.1 -U "$name" -d "$name" \
     -c 'SET client_min_messages TO warning' -f schema.sql -f procedures.sql -f demo.sql
-echo "Server stand-in ready: host 127.0.0.1, user caldalio, password caldalio, database caldalio"
+echo "Server stand-in ready: host 127.0.0.1, user $name, password $name, database $name"

@@ -30,7 +30,37 @@ namespace CaldaLio.Tests
             Assert.Equal("02.05.00", Server.Scalar(cnn, "Select CVALUE from DJDATA30.XCCONFIG where CPROPERTY = 12").ToString().Trim());
             Assert.Equal("45", Server.Scalar(cnn, "Select CVALUE from DJDATA30.XCCONFIG where CPROPERTY = 10").ToString().Trim());
             Assert.Equal(1234, Settings.Default.NumberRecords);
+            Settings.Default.Reset();
             Server.Reset();
+        }
+
+        [Fact]
+        public void DefaultsRefillTheControlsOnly()
+        {
+            IBM.Data.DB2.iSeries.iDB2Connection cnn;
+            frmConfigSettings form = Open(out cnn);
+            Dialogs.Find<Button>(form, "btnDefaults").PerformClick();
+
+            Assert.Equal("02", Dialogs.Find<TextBox>(form, "txtPurgeHH").Text);
+            Assert.Equal("5000", Dialogs.Find<TextBox>(form, "txtNumRecords").Text);
+            Assert.Equal("23.00.00", Server.Scalar(cnn, "Select CVALUE from DJDATA30.XCCONFIG where CPROPERTY = 12").ToString().Trim());
+            form.Close();
+        }
+
+        [Fact]
+        public void TheStartUpEntryIsWrittenAndRemoved()
+        {
+            IBM.Data.DB2.iSeries.iDB2Connection cnn;
+            frmConfigSettings form = Open(out cnn);
+            Dialogs.Find<CheckBox>(form, "chkWindowsStartup").Checked = true;
+            form.setSettingValues();
+            Assert.True(form.IsAutoStartEnabled());
+
+            Dialogs.Find<CheckBox>(form, "chkWindowsStartup").Checked = false;
+            form.setSettingValues();
+            Assert.False(form.IsAutoStartEnabled());
+            form.Close();
+            Settings.Default.Reset();
         }
 
         [Fact]

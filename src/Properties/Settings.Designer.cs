@@ -12,6 +12,18 @@ namespace CaldaLio.Properties
             get { return defaultInstance; }
         }
 
+        public Settings()
+        {
+            // Mono saves a setting that was never read as an empty value, so each one is read and set again first.
+            this.SettingsSaving += (sender, e) =>
+            {
+                foreach (global::System.Configuration.SettingsProperty property in this.Properties)
+                {
+                    this[property.Name] = this[property.Name];
+                }
+            };
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool FirstTime

@@ -24,6 +24,7 @@ namespace IBM.Data.DB2.iSeries
     {
         // A single- or double-quoted token, or a parameter marker outside them.
         private static readonly Regex Tokens = new Regex("'(?:[^']|'')*'|\"(?:[^\"]|\"\")*\"|\\?");
+        private static readonly Regex AliasBefore = new Regex(@"\bAS\s*$", RegexOptions.IgnoreCase);
         private static readonly Regex Timestamp = new Regex(@"^'(\d{4}-\d{1,2}-\d{1,2})-(\d{1,2})\.(\d{1,2})\.(\d{1,2})(\.\d{1,6})?'$");
         private readonly iDB2ParameterCollection parameters = new iDB2ParameterCollection();
 
@@ -95,7 +96,8 @@ namespace IBM.Data.DB2.iSeries
             iDB2Connection connection = this.Connection ?? throw new InvalidOperationException("The command has no connection.");
             HashSet<string> delimited = new HashSet<string>();
             int marker = 0;
-            string sql = Tokens.Replace(this.CommandText ?? "", m =>
+            string text = this.CommandText ?? "";
+            string sql = Tokens.Replace(text, m =>
             {
                 if (m.Value == "?")
                 {
@@ -103,7 +105,11 @@ namespace IBM.Data.DB2.iSeries
                 }
                 if (m.Value[0] == '"')
                 {
-                    delimited.Add(m.Value.Substring(1, m.Value.Length - 2).Replace("\"\"", "\""));
+                    // Only a delimited alias (AS "Job Name") is reported back with its quotes.
+                    if (AliasBefore.IsMatch(text.Substring(0, m.Index)))
+                    {
+                        delimited.Add(m.Value.Substring(1, m.Value.Length - 2).Replace("\"\"", "\""));
+                    }
                     return m.Value;
                 }
                 return Timestamp.Replace(m.Value, "'$1 $2:$3:$4$5'");

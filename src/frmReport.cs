@@ -204,8 +204,9 @@ namespace CaldaLio
             cmd.Dispose();
 
 
+            //The filter applies to every file of the union, not only to the last one
             if(filterReport && reportFilter != "")
-                sqlCreate = sqlCreate + " where " + covertFilter(reportFilter);
+                sqlCreate = "Select * from (" + sqlCreate + ") as filtered where " + covertFilter(reportFilter);
 
             if (recordFound)
             {
@@ -798,7 +799,7 @@ namespace CaldaLio
         {
             
             frmSaveReport save = new frmSaveReport(cnn, action, dataLib, Convert.ToInt16(uniqueID), columns,
-                gridView1.ActiveFilterString.ToString().Replace(@"'", @"''"));
+                gridView1.ActiveFilterString);
             save.Show();
         }
 

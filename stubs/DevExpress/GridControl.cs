@@ -198,7 +198,8 @@ namespace DevExpress.XtraGrid
             GridColumn column = dc.Tag as GridColumn;
             if (view == null || column == null || e.RowIndex >= view.RowCount)
                 return;
-            e.Value = view.GetDisplayText(e.RowIndex, column);
+            // Mono draws a cell's '&' as a mnemonic prefix; doubled, it shows as itself.
+            e.Value = view.GetDisplayText(e.RowIndex, column).Replace("&", "&&");
             if (dc.HeaderText != column.Caption)
                 dc.HeaderText = column.Caption;
         }

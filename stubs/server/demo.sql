@@ -91,6 +91,14 @@ BEGIN
     END LOOP;
 END $$;
 
+-- An empty data file for each target, mapped at 12/31/2039: the date a report asks for when the user
+-- goes on without data in the chosen range, so that report opens empty
+CREATE TABLE djdata30.d001391231 (LIKE djdata30.djcaphdr, LIKE demolib.customer);
+CREATE TABLE djdata30.d002391231 (LIKE djdata30.djcaphdr, LIKE demolib.orders);
+CREATE TABLE djdata30.d003391231 (LIKE djdata30.djcaphdr, LIKE djdata30.qaudjrn_pw);
+INSERT INTO djdata30.djcapmap VALUES (1, '2039-12-31', 'D001391231', 0), (2, '2039-12-31', 'D002391231', 0),
+    (3, '2039-12-31', 'D003391231', 0);
+
 -- A saved report, a schedule that is switched off, an e-mail alert and its sent record
 INSERT INTO djdata30.savedrpts VALUES ('Customer changes (last 7 days)', 1, 'CUSTOMER',
     'DJHDJRNTS AS "Journal Entry Time",DJHDJOBUSR AS "Job User",DJHDENTTYP AS "Entry Type", custno AS "Customer number", custname AS "Customer name", balance AS "Balance"',

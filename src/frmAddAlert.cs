@@ -63,6 +63,8 @@ namespace CaldaLio
                 iDB2DataAdapter adapter = new iDB2DataAdapter("Select alertid, method, parameters, msgtext from " + this.dataLib + ".djalrtmeth order by alertid", this.cnn);
                 adapter.Fill(table);
                 this.dgvAlerts.DataSource = table;
+                this.dgvAlerts.AutoResizeColumns();
+                this.dgvAlerts.Columns[2].Width = Math.Min(this.dgvAlerts.Columns[2].Width, 250);
             }
             catch (Exception ex)
             {

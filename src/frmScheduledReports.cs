@@ -60,6 +60,11 @@ namespace CaldaLio
                                                               this.dataLib + ".schreports order by id", this.cnn);
                 adapter.Fill(table);
                 this.dgvSchedules.DataSource = table;
+                // TIMETORUN matters only for its hour and minute; NEXTRUN 0001-01-01 waits for the job.
+                this.dgvSchedules.Columns[7].DefaultCellStyle.Format = "HH:mm";
+                this.dgvSchedules.Columns[8].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm";
+                this.dgvSchedules.AutoResizeColumns();
+                this.dgvSchedules.Columns[5].Width = Math.Min(this.dgvSchedules.Columns[5].Width, 150);
             }
             catch (Exception ex)
             {

@@ -36,6 +36,7 @@ namespace CaldaLio
                                                               ".djalrtmeth m on m.alertid = s.alertid order by s.\"TIMESTAMP\" desc", this.cnn);
                 adapter.Fill(table);
                 this.dgvAlerts.DataSource = table;
+                this.dgvAlerts.AutoResizeColumns();
             }
             catch (Exception ex)
             {

@@ -201,7 +201,7 @@ namespace CaldaLio.Tests
             List<string> seen = new List<string>();
             frmScheduledReports schedules = OpenSchedules();
             frmAddAlert alerts = OpenAlerts();
-            using (Boxes.Answer(seen, "OK"))
+            using (Dialogs.Answer(seen, "OK"))
             {
                 Schedule(schedules, "Big customers", Sql, "CSV", "Everyday", "06:00", "");
                 Dialogs.Find<ComboBox>(alerts, "cmbMethod").SelectedIndex = 2;
@@ -213,8 +213,8 @@ namespace CaldaLio.Tests
                 Dialogs.Find<TextBox>(alerts, "txtSQL").Text = "select 'a|b' as x";
                 Dialogs.Find<Button>(alerts, "btnAdd").PerformClick();
             }
-            Assert.Equal(new[] { "Warning: Please enter the e-mail recipients", "Warning: Please enter a title without ';', '?' or '|' and an SQL statement without '|'",
-                                 "Warning: Please enter a title without ';', '?' or '|' and an SQL statement without '|'" }, seen);
+            Assert.Equal(new[] { "Please enter the e-mail recipients", "Please enter a title without ';', '?' or '|' and an SQL statement without '|'",
+                                 "Please enter a title without ';', '?' or '|' and an SQL statement without '|'" }, seen);
             Assert.Equal("1 1", Value("Select (Select count(*) from DJDATA30.SCHREPORTS) || ' ' || (Select count(*) from DJDATA30.DJALRTMETH)"));
             schedules.Close();
             alerts.Close();

@@ -85,21 +85,6 @@ namespace CaldaLio.Tests
         }
     }
 
-    /// <summary>Answers every message box with the given button and keeps "caption: text" of each (Mono keeps the text in msgbox_text).</summary>
-    static class Boxes
-    {
-        public static Dialogs Answer(List<string> seen, string button)
-        {
-            return new Dialogs(f =>
-            {
-                if (!Dialogs.IsMessageBox(f))
-                    return false;
-                seen.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                return Dialogs.Press(f, button);
-            });
-        }
-    }
-
     public class EmailTests
     {
         [Fact]
@@ -130,10 +115,10 @@ namespace CaldaLio.Tests
         {
             List<string> seen = new List<string>();
             using (Smtp smtp = new Smtp())
-            using (Boxes.Answer(seen, "OK"))
+            using (Dialogs.Answer(seen, "OK"))
             {
                 new email().sendEmail("not an address", "Lost", "Never sent");
-                Assert.StartsWith("Error: An unexpected error occured.", Assert.Single(seen));
+                Assert.StartsWith("An unexpected error occured.", Assert.Single(seen));
                 new email().sendEmail("ops@example.com", "Next", "Sent");
                 Assert.DoesNotContain("Lost", smtp.Messages(1));
             }

@@ -84,18 +84,6 @@ namespace CaldaLio.Tests
             return Convert.ToInt32(Server.Scalar(this.cnn, sql));
         }
 
-        /// <summary>Answers each message box with the next button given, keeping its text (which Mono draws, in no control).</summary>
-        internal static Dialogs Answer(List<string> texts, params string[] buttons)
-        {
-            return new Dialogs(f =>
-            {
-                if (!Dialogs.IsMessageBox(f))
-                    return false;
-                texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                return Dialogs.Press(f, buttons[Math.Min(texts.Count - 1, buttons.Length - 1)]);
-            });
-        }
-
         internal static void Click(Form form, string button)
         {
             Dialogs.Find<Button>(form, button).PerformClick();
@@ -126,9 +114,9 @@ namespace CaldaLio.Tests
         {
             Server.Execute(this.cnn, "update DJDATA30.DJCAPMAP set date = date - 30 where date < '2039-12-31'");
             List<string> texts = new List<string>();
-            using (Answer(texts, "No"))
+            using (Dialogs.Answer(texts, "No"))
                 Assert.False(Quick().runReport());
-            using (Answer(texts, "Yes"))
+            using (Dialogs.Answer(texts, "Yes"))
             {
                 frmReport report = Quick();
                 Assert.True(report.runReport());
@@ -173,7 +161,7 @@ namespace CaldaLio.Tests
             start.DateTime = DateTime.Today.AddDays(-2);
             end.DateTime = DateTime.Today.AddDays(-5);
             List<string> texts = new List<string>();
-            using (Answer(texts, "OK"))
+            using (Dialogs.Answer(texts, "OK"))
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, new object[] { EventArgs.Empty });
             Assert.Equal(new[] { "The end date must be equal to or greater than the start date" }, texts);
             Assert.Equal(start.DateTime, end.DateTime);

@@ -105,7 +105,7 @@ namespace CaldaLio.Tests
             Shown(report);
             frmSaveReport save = OpenSave(report);
             List<string> texts = new List<string>();
-            using (Answer(texts, "OK"))
+            using (Dialogs.Answer(texts, "OK"))
             {
                 Click(save, "btnSave");
                 Scheme(save, "Daily Report", "Monday", null, Demo);
@@ -120,11 +120,11 @@ namespace CaldaLio.Tests
 
             string before = Slots(Demo);
             Dialogs.Find<TextBox>(save, "txtSaveAs").Text = Demo;
-            using (Answer(texts, "No"))
+            using (Dialogs.Answer(texts, "No"))
                 Click(save, "btnSave");
             Assert.False(save.IsDisposed);
             Assert.Equal(before, Slots(Demo));
-            using (Answer(texts, "Yes"))
+            using (Dialogs.Answer(texts, "Yes"))
                 Click(save, "btnSave");
             Assert.True(save.IsDisposed);
             Assert.Equal(1, Count("select count(*) from DJDATA30.SAVEDRPTS"));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IBM.Data.DB2.iSeries;
 
@@ -83,18 +84,17 @@ namespace CaldaLio.Tests
 
     /// <summary>
     /// Answers the modal windows a path opens (message boxes and dialogs) from a timer on the test's
-    /// thread, and keeps the text of each message box it answered.
+    /// thread, and keeps the text of each message box it meets (Mono draws it, in no control).
     /// </summary>
     sealed class Dialogs : IDisposable
     {
         private readonly Timer timer = new Timer();
-        private readonly Func<Form, bool> answer;
-        public readonly List<string> Messages = new List<string>();
+        public readonly List<string> Messages;
 
         /// <param name="answer">Called for each new modal window; returns true when it has dealt with it.</param>
-        public Dialogs(Func<Form, bool> answer)
+        public Dialogs(Func<Form, bool> answer, List<string> messages = null)
         {
-            this.answer = answer;
+            this.Messages = messages ?? new List<string>();
             this.timer.Interval = 200;
             this.timer.Tick += (s, e) =>
             {
@@ -103,8 +103,8 @@ namespace CaldaLio.Tests
                     if (f.Modal && f.Visible && f.Tag as string != "answered")
                     {
                         if (IsMessageBox(f))
-                            this.Messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                        if (this.answer(f))
+                            this.Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        if (answer(f))
                             f.Tag = "answered";
                     }
                 }
@@ -112,10 +112,16 @@ namespace CaldaLio.Tests
             this.timer.Start();
         }
 
-        /// <summary>Clicks OK, Yes or the given button on every message box.</summary>
+        /// <summary>Answers each message box with the next of the given buttons (the last one from then on), keeping its text in texts.</summary>
+        public static Dialogs Answer(List<string> texts, params string[] buttons)
+        {
+            return new Dialogs(f => IsMessageBox(f) && Press(f, buttons[Math.Min(texts.Count - 1, buttons.Length - 1)]), texts);
+        }
+
+        /// <summary>Clicks the given button on every message box.</summary>
         public static Dialogs Click(string button)
         {
-            return new Dialogs(f => IsMessageBox(f) && Press(f, button));
+            return Answer(new List<string>(), button);
         }
 
         public static bool IsMessageBox(Form f)

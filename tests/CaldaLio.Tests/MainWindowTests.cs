@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -143,6 +144,43 @@ namespace CaldaLio.Tests
         private static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>Runs xdotool on the test's display (for 20 seconds at most) and returns the first line it printed.</summary>
+        private static string Xdotool(string arguments)
+        {
+            Process p = Process.Start(new ProcessStartInfo("timeout", "20 xdotool " + arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            p.ErrorDataReceived += (s, e) => { };
+            p.BeginErrorReadLine();
+            string output = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+            return output.Split('\n')[0].Trim();
+        }
+
+        [Fact]
+        public void AWrongPasswordShowsTheConnectionErrorAndEndsTheProgram()
+        {
+            Process program = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CaldaLio.exe") + "\"") { UseShellExecute = false });
+            try
+            {
+                // Keys go to the program's windows themselves, so the X input focus stays where it is.
+                string dialog = Xdotool("search --sync --name \"Databeam - Connection\"");
+                Xdotool("type --window " + dialog + " localhost");
+                Xdotool("key --window " + dialog + " Tab");
+                Xdotool("type --window " + dialog + " " + Server.User);
+                Xdotool("key --window " + dialog + " Tab");
+                Xdotool("type --window " + dialog + " wrong");
+                Xdotool("key --window " + dialog + " Return");
+                Xdotool("key --window " + Xdotool("search --sync --name \"Database connection request to the server failed\"") + " Return");
+                Assert.True(program.WaitForExit(20000));
+                Assert.Equal(255, program.ExitCode);
+            }
+            finally
+            {
+                if (!program.HasExited)
+                    program.Kill();
+            }
         }
 
         [Fact]

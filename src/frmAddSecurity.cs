@@ -72,7 +72,22 @@ namespace CaldaLio
                 // getFileColumns finds no field name for a description.
                 this.headerColumns = "";
                 this.fileColumns = "";
-                this.action.ExecuteSQL("Insert into " + this.dataLib + ".GUIERRLOG values ('" + DateTime.Now + "', 'frmAddSecurity', 'btnColumns_Click(object, EventArgs)', '" + err.Message.Replace("'", "''") + "')");
+                try
+                {
+                    iDB2Command cmd = new iDB2Command("Insert into " + this.dataLib + ".GUIERRLOG values (?, ?, ?, ?)", this.cnn);
+                    object[] values = { DateTime.Now.ToString(), "frmAddSecurity", "btnColumns_Click(object, EventArgs)", err.Message };
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        cmd.Parameters.Add("p" + i, iDB2DbType.iDB2Char);
+                        cmd.Parameters["p" + i].Value = values[i];
+                    }
+                    cmd.ExecuteNonQuery();
+                    cmd.Dispose();
+                }
+                catch (Exception)
+                {
+                    // The message box below still reports the first error.
+                }
                 MessageBox.Show("The columns of QAUDJRN_" + entryType + " could not be read.\n\n=========================================\n\n" + err.Message, "Error");
             }
             columns.Dispose();

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using IBM.Data.DB2.iSeries;
 
@@ -166,10 +165,10 @@ namespace CaldaLio
 
             DateTime time = DateTime.Today.AddHours(this.dtpTime.Value.Hour).AddMinutes(this.dtpTime.Value.Minute);
             string insert = "Insert into " + this.dataLib + ".schreports (report, type, email, recipients, sqlstmt, daytorun, timetorun, nextrun, run) " +
-                            "values (?, ?, ?, ?, ?, ?, '" + time.ToString("yyyy-MM-dd-HH.mm.ss", CultureInfo.InvariantCulture) + "', '0001-01-01 00:00:00', ?)";
+                            "values (?, ?, ?, ?, ?, ?, ?, '0001-01-01 00:00:00', ?)";
             executeCommand(insert, "btnAdd_Click()",
-                new object[] { report, this.cmbType.Text, (short)(this.chkEmail.Checked ? 1 : 0), recipients, sql, this.cmbDayToRun.Text, this.chkRun.Checked ? "Y" : "N" },
-                new iDB2DbType[] { iDB2DbType.iDB2Char, iDB2DbType.iDB2Char, iDB2DbType.iDB2SmallInt, iDB2DbType.iDB2Char, iDB2DbType.iDB2Char, iDB2DbType.iDB2Char, iDB2DbType.iDB2Char });
+                new object[] { report, this.cmbType.Text, (short)(this.chkEmail.Checked ? 1 : 0), recipients, sql, this.cmbDayToRun.Text, time, this.chkRun.Checked ? "Y" : "N" },
+                new iDB2DbType[] { iDB2DbType.iDB2Char, iDB2DbType.iDB2Char, iDB2DbType.iDB2SmallInt, iDB2DbType.iDB2Char, iDB2DbType.iDB2Char, iDB2DbType.iDB2Char, iDB2DbType.iDB2TimeStamp, iDB2DbType.iDB2Char });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

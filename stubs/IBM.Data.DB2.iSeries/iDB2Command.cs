@@ -17,7 +17,8 @@ namespace IBM.Data.DB2.iSeries
         iDB2Char,
         iDB2NChar,
         iDB2Integer,
-        iDB2SmallInt
+        iDB2SmallInt,
+        iDB2TimeStamp
     }
 
     public sealed class iDB2Command : DbCommand

@@ -370,6 +370,18 @@ namespace CaldaLio.Tests
             form.Show();
             ComboBox entryType = Dialogs.Find<ComboBox>(form, "cmbEntryType");
             entryType.SelectedItem = entryType.Items.Cast<string>().Single(s => s.StartsWith("PW", StringComparison.Ordinal));
+            // A column description with no field name: the error is logged to GUIERRLOG and shown.
+            using (Dialogs dialogs = new Dialogs(f =>
+            {
+                if (f is frmAddAuditColumns)
+                    Dialogs.Find<ListBox>(f, "lbFileColumnsToDisplay").Items.Add("No such field");
+                return Dialogs.Press(f, f is frmAddAuditColumns ? "Save" : "OK");
+            }))
+            {
+                Dialogs.Find<Button>(form, "btnColumns").PerformClick();
+                Assert.StartsWith("The columns of QAUDJRN_PW could not be read.", Assert.Single(dialogs.Messages));
+            }
+            Assert.Equal(1, Server.Scalar(this.cnn, "Select count(*) from DJDATA30.GUIERRLOG where errclass = 'frmAddSecurity'"));
             using (new Dialogs(f => f is frmAddAuditColumns && Dialogs.Press(f, "Save")))
                 Dialogs.Find<Button>(form, "btnColumns").PerformClick();
             DateTime since = DateTime.Now;

@@ -468,6 +468,8 @@ namespace CaldaLio.Tests
             Assert.False(this.grid.Visible);
             Assert.False(this.grid.IsDisposed);
 
+            // A tray icon without an icon is not shown, and the hidden window could not be restored.
+            Assert.NotNull(((NotifyIcon)Field(this.grid, "notifyIcon1")).Icon);
             Call(this.grid, "notifyIcon1_DoubleClick");
             Assert.True(this.grid.Visible);
             Assert.Equal(FormWindowState.Normal, this.grid.WindowState);

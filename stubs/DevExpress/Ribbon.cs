@@ -308,6 +308,7 @@ namespace DevExpress.XtraBars.Ribbon
                 }
             }
             RibbonPage wanted = this.selectedPage;
+            int tallest = 0;
             foreach (RibbonPage page in this.pages)
             {
                 TabPage tab = new TabPage(page.Text);
@@ -319,12 +320,16 @@ namespace DevExpress.XtraBars.Ribbon
                 groupsPanel.AutoScroll = true;
                 foreach (RibbonPageGroup group in page.Groups)
                 {
-                    groupsPanel.Controls.Add(this.BuildGroup(group));
+                    Control box = this.BuildGroup(group);
+                    tallest = Math.Max(tallest, box.Bottom + box.Margin.Vertical);
+                    groupsPanel.Controls.Add(box);
                 }
                 tab.Controls.Add(groupsPanel);
                 this.tabs.TabPages.Add(tab);
             }
             this.SelectedPage = wanted ?? (this.pages.Count > 0 ? this.pages[0] : null);
+            // Like the real ribbon, its height follows its content, not the designer's size.
+            this.BeginInvoke(new Action(() => this.Height += tallest - this.tabs.DisplayRectangle.Height));
         }
 
         private Control BuildGroup(RibbonPageGroup group)
@@ -341,6 +346,11 @@ namespace DevExpress.XtraBars.Ribbon
                 RibbonGalleryBarItem galleryItem = item as RibbonGalleryBarItem;
                 if (galleryItem != null)
                 {
+                    // The gallery's items stand in columns of two, so that a group stays narrow.
+                    TableLayoutPanel table = new TableLayoutPanel();
+                    table.AutoSize = true;
+                    table.Margin = Padding.Empty;
+                    table.RowCount = 2;
                     foreach (GalleryItemGroup itemGroup in galleryItem.Gallery.Groups)
                     {
                         foreach (GalleryItem entry in itemGroup.Items)
@@ -349,9 +359,11 @@ namespace DevExpress.XtraBars.Ribbon
                             Button button = this.MakeButton(entry.Caption, entry.Hint ?? entry.Description,
                                 GetImage(galleryItem.Gallery.Images, entry.ImageIndex));
                             button.Click += (s, e) => galleryItem.PerformGalleryItemClick(clicked);
-                            buttons.Controls.Add(button);
+                            table.Controls.Add(button, table.Controls.Count / 2, table.Controls.Count % 2);
                         }
                     }
+                    table.ColumnCount = (table.Controls.Count + 1) / 2;
+                    buttons.Controls.Add(table);
                 }
                 else if (item is BarStaticItem)
                 {

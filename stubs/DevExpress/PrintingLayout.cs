@@ -102,7 +102,7 @@ namespace DevExpress.XtraPrinting
                 .Replace("[Date Printed]", DateTime.Now.ToShortDateString()).Replace("[Time Printed]", DateTime.Now.ToShortTimeString());
         }
 
-        /// <summary>Word-wraps text to a width (no wrapping when the width is not positive).</summary>
+        /// <summary>Word-wraps text to a width, breaking a word wider than the width (no wrapping when the width is not positive).</summary>
         public static List<string> Wrap(string text, float width, Func<string, float> measure)
         {
             List<string> lines = new List<string>();
@@ -116,6 +116,14 @@ namespace DevExpress.XtraPrinting
                     if (full)
                         lines.Add(line);
                     line = full ? word : candidate;
+                    while (line.Length > 1 && width > 0 && measure(line) > width)
+                    {
+                        int fit = line.Length - 1;
+                        while (fit > 1 && measure(line.Substring(0, fit)) > width)
+                            fit--;
+                        lines.Add(line.Substring(0, fit));
+                        line = line.Substring(fit);
+                    }
                 }
                 lines.Add(line);
             }

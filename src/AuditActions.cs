@@ -23,7 +23,9 @@ namespace CaldaLio
 			try
 				{
 				IBM.Data.DB2.iSeries.iDB2Command myCmd =
-					new IBM.Data.DB2.iSeries.iDB2Command("CALL ExecuteCommand('SBMJOB CMD(" + command + ") JOB(" + jobName + ") JOBD(XCCALDALIO) JOBQ(XCCALDALIO) RTGDTA(*JOBD) INLASPGRP(*JOBD)')", cnn);
+					new IBM.Data.DB2.iSeries.iDB2Command("CALL ExecuteCommand(?)", cnn);
+				myCmd.Parameters.Add("Command", IBM.Data.DB2.iSeries.iDB2DbType.iDB2Char);
+				myCmd.Parameters["Command"].Value = "SBMJOB CMD(" + command + ") JOB(" + jobName + ") JOBD(XCCALDALIO) JOBQ(XCCALDALIO) RTGDTA(*JOBD) INLASPGRP(*JOBD)";
 				myCmd.ExecuteNonQuery();
 				}
 
@@ -38,7 +40,9 @@ namespace CaldaLio
 			try
 				{
 				IBM.Data.DB2.iSeries.iDB2Command myCmd = 
-					new IBM.Data.DB2.iSeries.iDB2Command("CALL ExecuteCommand('" + command + "')", cnn);
+					new IBM.Data.DB2.iSeries.iDB2Command("CALL ExecuteCommand(?)", cnn);
+				myCmd.Parameters.Add("Command", IBM.Data.DB2.iSeries.iDB2DbType.iDB2Char);
+				myCmd.Parameters["Command"].Value = command;
 
 				myCmd.ExecuteNonQuery();
 				}

@@ -15,9 +15,16 @@ namespace CaldaLio.Tests
 
             action.ExecuteNow("DJPGM30/STRCOLLECT JOBID(1)");
             action.SubmitToBatch("DJPGM30/STPCOLLECT JOBID(1)", "STOPJOB");
+            using (Dialogs.Click("OK"))
+            {
+                action.ExecuteNow("SNDMSG MSG('Capture stopped') TOUSR(QSYSOPR)");
+                action.SubmitToBatch("SNDMSG MSG('Capture stopped') TOUSR(QSYSOPR)", "NOTIFY");
+            }
 
             Assert.Equal(new[] { "DJPGM30/STRCOLLECT JOBID(1)",
-                "SBMJOB CMD(DJPGM30/STPCOLLECT JOBID(1)) JOB(STOPJOB) JOBD(XCCALDALIO) JOBQ(XCCALDALIO) RTGDTA(*JOBD) INLASPGRP(*JOBD)" },
+                "SBMJOB CMD(DJPGM30/STPCOLLECT JOBID(1)) JOB(STOPJOB) JOBD(XCCALDALIO) JOBQ(XCCALDALIO) RTGDTA(*JOBD) INLASPGRP(*JOBD)",
+                "SNDMSG MSG('Capture stopped') TOUSR(QSYSOPR)",
+                "SBMJOB CMD(SNDMSG MSG('Capture stopped') TOUSR(QSYSOPR)) JOB(NOTIFY) JOBD(XCCALDALIO) JOBQ(XCCALDALIO) RTGDTA(*JOBD) INLASPGRP(*JOBD)" },
                 Server.CommandsSince(cnn, start));
         }
 

@@ -102,6 +102,7 @@ namespace CaldaLio
             else
             {
                 Close();
+                return;
             }
 
             //create new background job
@@ -528,6 +529,13 @@ namespace CaldaLio
                 //open connection with new values
                 initializeDbConnection();
 
+                // The background job keeps the connection it was given, so a new one starts on the
+                // new connection and the old one ends after its current sleep.
+                bj.Stop();
+                bj = new backgroundJob(cnn, action, dataLib);
+                bjThread = new Thread(bj.Run);
+                bjThread.Start();
+
                 //reload the form
                 loadData();
             }
@@ -812,12 +820,14 @@ namespace CaldaLio
 
         private void CaldaLioGrid_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // cnn is opened only when the connection string was set, so closing is skipped
-            // otherwise.
-            if (connString.getConnectionStringSet())
+            // cnn is null when no connection was confirmed at start, so closing is skipped then.
+            if (cnn != null)
             {
                 cnn.Close();
             }
+            // The tray icon goes with the window. Left to the finalizer, it keeps the process from
+            // ending.
+            notifyIcon1.Dispose();
         }
 
         private void CaldaLioGrid_FormClosing(object sender, FormClosingEventArgs e)

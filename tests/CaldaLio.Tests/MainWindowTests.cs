@@ -473,9 +473,13 @@ namespace CaldaLio.Tests
             Call(this.grid, "notifyIcon1_DoubleClick");
             Assert.True(this.grid.Visible);
             Assert.Equal(FormWindowState.Normal, this.grid.WindowState);
+            // Closing releases the tray icon too; left to the finalizer, it kept the process alive.
+            bool iconReleased = false;
+            ((NotifyIcon)Field(this.grid, "notifyIcon1")).Disposed += (s, e) => iconReleased = true;
             using (Dialogs.Click("No"))
                 this.grid.Close();
             Assert.True(this.grid.IsDisposed);
+            Assert.True(iconReleased);
         }
     }
 }

@@ -20,9 +20,10 @@ namespace CaldaLio
 		 // Any failure, such as a bad address, an unreachable server or a missing attachment file,
 		 // is shown to the user and not rethrown, so callers cannot tell whether the mail went
 		 // out.
+		 System.Net.Mail.MailMessage mail = null;
 		 try
             {
-                System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage();
+                mail = new System.Net.Mail.MailMessage();
                 mail.To.Add(to);
                 mail.From = new System.Net.Mail.MailAddress(Properties.Settings.Default.dataAlertEmailFrom);
                 mail.Subject = subject;
@@ -41,6 +42,15 @@ namespace CaldaLio
             {
                 System.Windows.Forms.MessageBox.Show("An unexpected error occured. \n\n" + ex.Message.ToString(), "Error"); 
 		}	
+		 finally
+            {
+                // This closes the attachment's file (Mono's MailMessage.Dispose leaves its attachments open).
+                if (mail != null)
+                {
+                    mail.Attachments.Dispose();
+                    mail.Dispose();
+                }
+            }
 	}
     }
 }

@@ -107,6 +107,8 @@ namespace CaldaLio.Tests
                 Assert.Contains("Subject: With report", mails[1]);
                 Assert.Equal("talert-report.txt: quarterly figures", Smtp.Attached(mails[1]));
             }
+            // The sent report is no longer held open.
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             File.Delete(file);
         }
 

@@ -34,12 +34,13 @@ namespace CaldaLio
         }
 
         /// <summary>
-        /// Lets one instance be reused for a new count. Only the count and the label change; the
-        /// earlier Proceed answer is not reset.
+        /// Lets one instance be reused for a new count. The earlier Proceed answer is reset, so
+        /// closing from the title bar counts as cancel again.
         /// </summary>
         public void setRecords(long records)
         {
             this.records = records;
+            proceed = false;
             lblWarningMessage.Text = "The report you have selected to run has many records (" + records.ToString() + ") and may take a long time to display.";
         }
 

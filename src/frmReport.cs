@@ -58,7 +58,7 @@ namespace CaldaLio
             }catch(NullReferenceException nr)
             {
                 
-                action.ExecuteSQL("Insert into " + dataLib + ".GUIERRLOG values ('" + DateTime.Now +
+                aa.ExecuteSQL("Insert into " + dtaLib + ".GUIERRLOG values ('" + DateTime.Now +
                 "', 'frmReport', 'frmReport(iDB2Connection, AuditActions, string, string, string, bool)', '" + escapeSQL(nr.Message) + "')");
             }
 
@@ -116,8 +116,10 @@ namespace CaldaLio
             }
             catch (FileNotFoundException fnf) 
             {
-                action.ExecuteSQL("Insert into " + dataLib + ".GUIERRLOG values ('" + DateTime.Now +
-                    "', 'frmReport', 'reportSetupHelper()', '" + escapeSQL(fnf.Message) + "')");
+                //A custom SQL report has no AuditActions to log with
+                if (action != null)
+                    action.ExecuteSQL("Insert into " + dataLib + ".GUIERRLOG values ('" + DateTime.Now +
+                        "', 'frmReport', 'reportSetupHelper()', '" + escapeSQL(fnf.Message) + "')");
                 img = CaldaLio.Properties.Resources.Obratec_logo;
                 MessageBox.Show("Could not find the logo image you setup.  \n\n" + 
                     "Please take a look at the configuration settings and correct the image location.", "Warning");
@@ -242,7 +244,10 @@ namespace CaldaLio
                                 recordWarning.ShowDialog();
 
                                 if (!recordWarning.Proceed())
+                                {
                                     recordFound = false;
+                                    showReport = false;
+                                }
                             }
                         }
                         else
@@ -258,6 +263,7 @@ namespace CaldaLio
                         }
                     }// Done checking for total number of records
                 }// Done checking if record set to true
+                recordWarning.Dispose();
             }//Done checking if recordFound is true
             else
             {
@@ -638,8 +644,9 @@ namespace CaldaLio
                 }
                 catch (FileNotFoundException fnf)
                 {
-                    action.ExecuteSQL("Insert into " + dataLib + ".GUIERRLOG values ('" + DateTime.Now +
-                        "', 'frmReport', 'ReportHeader(object, CreateAreaEventArgs)', '" + escapeSQL(fnf.Message) + "')");
+                    if (action != null)
+                        action.ExecuteSQL("Insert into " + dataLib + ".GUIERRLOG values ('" + DateTime.Now +
+                            "', 'frmReport', 'ReportHeader(object, CreateAreaEventArgs)', '" + escapeSQL(fnf.Message) + "')");
                     img = CaldaLio.Properties.Resources.Obratec_logo;
                     MessageBox.Show("Could not find the logo image you setup.  \n\n" +
                         "Please take a look at the configuration settings and correct the image location.", "Warning");

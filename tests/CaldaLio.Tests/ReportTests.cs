@@ -132,7 +132,12 @@ namespace CaldaLio.Tests
             Settings.Default.RecordsWarning = true;
             Settings.Default.NumberRecords = 10;
             using (new Dialogs(f => f is frmRecordsWarning && Dialogs.Press(f, "Cancel")))
+            {
                 Assert.False(Quick().runReport());
+                // A filtered report, as a saved report builds it, is refused the same way.
+                Assert.False(new frmReport(this.cnn, this.action, Server.DataLib, "CUSTOMER", "1", "DJHDJOBUSR AS \"Job User\"",
+                    Day(7), Day(0), "[\"Job User\"] <> 'NOBODY'", true, false).runReport());
+            }
             using (new Dialogs(f => f is frmRecordsWarning && Dialogs.Press(f, "Proceed")))
             {
                 frmReport report = Quick();

@@ -164,7 +164,14 @@ namespace CaldaLio.Tests
                 Check(load.RunReport(Demo, type), type, "Journal Entry Time", "JSMITH", smith, "MBROWN");
                 Check(load.RunSQLReport("Customers", "select custno, custname from demolib.customer order by custno", type), type, "CUSTNO", "Alpine Tools", 1, "JSMITH");
             }
-            Assert.Equal(14, Directory.GetFiles(folder).Length);
+            // A logo file that is gone: the SQL report, which has no AuditActions, warns (window and export) and goes on with the default logo.
+            Settings.Default.Logo = Path.Combine(folder, "gone.png");
+            using (Dialogs dialogs = Dialogs.Click("OK"))
+            {
+                Check(load.RunSQLReport("Customers", "select custno, custname from demolib.customer order by custno", "TXT"), "TXT", "CUSTNO", "Alpine Tools", 1, "JSMITH");
+                Assert.Equal(2, dialogs.Messages.Count(m => m.StartsWith("Could not find the logo image", StringComparison.Ordinal)));
+            }
+            Assert.Equal(15, Directory.GetFiles(folder).Length);
             Directory.Delete(folder, true);
         }
 

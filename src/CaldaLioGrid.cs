@@ -310,6 +310,8 @@ namespace CaldaLio
             formPreview.PrintingSystem.PageSettings.Landscape = true;
 
             formPreview.ShowDialog();
+            formPreview.Dispose();
+            printingSystem.Dispose();
         }
 
         private void RefreshGrid()

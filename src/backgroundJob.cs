@@ -170,8 +170,8 @@ namespace CaldaLio
                 case "Everyday":
                     return lastRun.AddDays(1);
                 case "Every weekday":
-                    // The Friday jump depends on the day this runs, not on the weekday of lastRun.
-                    if (DateTime.Now.DayOfWeek == DayOfWeek.Friday)
+                    // A run on a Friday is followed by the one on Monday.
+                    if (lastRun.DayOfWeek == DayOfWeek.Friday)
                         return lastRun.AddDays(3);
                     else
                         return lastRun.AddDays(1);
@@ -365,6 +365,9 @@ namespace CaldaLio
                 sql = "update " + this.dataLib + ".djalrtsend set STATUS = 'S' where \"TIMESTAMP\" = '" + timestamp.Replace("'", "''") + "'";
                 this.action.ExecuteSQL(sql);
             }//end while
+
+            dr.Close();
+            cmd.Dispose();
         }
 
         public void Run()

@@ -478,7 +478,7 @@ namespace CaldaLio
                     blnValid = false;
                 }
             }
-            catch (FormatException f)
+            catch (Exception f) when (f is FormatException || f is OverflowException)
             {
                 String ft = f.Message;
                 MessageBox.Show("Value for dataAlert's background job sleep time must be an integer between 5 and 1440.", "Warning");
@@ -494,7 +494,7 @@ namespace CaldaLio
                     blnValid = false;
                 }
             }
-            catch (FormatException f)
+            catch (Exception f) when (f is FormatException || f is OverflowException)
             {
                 String ft = f.Message;
                 MessageBox.Show("Interval for the Background job check must be an integer between 5 and 3600.", "Warning");
@@ -511,7 +511,7 @@ namespace CaldaLio
                     blnValid = false;
                 }
             }
-            catch (FormatException f)
+            catch (Exception f) when (f is FormatException || f is OverflowException)
             {
                 String ft = f.Message;
                 MessageBox.Show("HH must be an integer between 0 and 23 and MM must be an integer between 0 and 59.", "Warning");
@@ -527,7 +527,7 @@ namespace CaldaLio
                     blnValid = false;
                 }
             }
-            catch (FormatException f)
+            catch (Exception f) when (f is FormatException || f is OverflowException)
             {
                 String ft = f.Message;
                 MessageBox.Show("Number of records must be a positive integer", "Warning");
@@ -597,6 +597,7 @@ namespace CaldaLio
             // CreateSubKey opens the per-user Run key, creating it if it is absent.
             RegistryKey key = Registry.CurrentUser.CreateSubKey(reg_location);
             key.SetValue(reg_name, Assembly.GetExecutingAssembly().Location);
+            key.Close();
         }
 
         public void unsetAutoStart()
@@ -605,6 +606,7 @@ namespace CaldaLio
             // This is reached only after IsAutoStartEnabled found the value, so the value exists
             // here.
             key.DeleteValue(reg_name);
+            key.Close();
 
         }
 
@@ -613,6 +615,7 @@ namespace CaldaLio
             RegistryKey key = Registry.CurrentUser.OpenSubKey(reg_location);
             if (key == null) return false;
             string value = (string)key.GetValue(reg_name);
+            key.Close();
             if (value == null) return false;
             // Autostart counts as enabled only when the Run value points at this assembly's
             // current path. An entry for another path reads as disabled, so checking the box

@@ -375,7 +375,8 @@ namespace CaldaLio
                 action.ExecuteSQL("Insert into " + dataLib + ".GUIERRLOG values ('" +
                                            DateTime.Now.ToString() + "', 'frmLoadSavedReports', 'RunReport(string, string)', '" +
                                             ex.Message.Replace("'", "''") + "')");
-                return "Error";
+                //No file was written, so there is nothing to attach
+                return "";
             }
         }
 

@@ -56,14 +56,13 @@ namespace CaldaLio
                 columnTIMESADV, columnESTTIME, columnREASON, columnMAXQRYCOST, columnAVGQRYEST, columnPREASON,
                 columnIDXKEYS, columnMSGID, columnMSGCAT;
 
-            // o, p, q and r hold the Changing, Changed, Deleting and Deleted handlers.
-            private XCCRTINDEXRowChangeEventHandler o;
+            private XCCRTINDEXRowChangeEventHandler rowChanging;
 
-            private XCCRTINDEXRowChangeEventHandler p;
+            private XCCRTINDEXRowChangeEventHandler rowChanged;
 
-            private XCCRTINDEXRowChangeEventHandler q;
+            private XCCRTINDEXRowChangeEventHandler rowDeleting;
 
-            private XCCRTINDEXRowChangeEventHandler r;
+            private XCCRTINDEXRowChangeEventHandler rowDeleted;
 
             public XCCRTINDEXDataTable()
             {
@@ -77,11 +76,11 @@ namespace CaldaLio
             {
                 add
                 {
-                    this.o = (XCCRTINDEXRowChangeEventHandler)Delegate.Combine(this.o, value);
+                    this.rowChanging = (XCCRTINDEXRowChangeEventHandler)Delegate.Combine(this.rowChanging, value);
                 }
                 remove
                 {
-                    this.o = (XCCRTINDEXRowChangeEventHandler)Delegate.Remove(this.o, value);
+                    this.rowChanging = (XCCRTINDEXRowChangeEventHandler)Delegate.Remove(this.rowChanging, value);
                 }
             }
         }
@@ -160,25 +159,25 @@ namespace CaldaLio
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                this.s?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
+                this.rowChanging?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
             }
 
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                this.t?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
+                this.rowChanged?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                this.u?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
+                this.rowDeleting?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                this.v?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
+                this.rowDeleted?.Invoke(this, new XCUNUSEDIXRowChangeEvent((XCUNUSEDIXRow)e.Row, e.Action));
             }
         }
 

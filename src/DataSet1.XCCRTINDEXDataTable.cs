@@ -6,28 +6,28 @@ namespace CaldaLio {
             
             public event XCCRTINDEXRowChangeEventHandler XCCRTINDEXRowChanged {
                 add {
-                    this.p = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Combine(this.p, value)));
+                    this.rowChanged = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Combine(this.rowChanged, value)));
                 }
                 remove {
-                    this.p = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Remove(this.p, value)));
+                    this.rowChanged = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Remove(this.rowChanged, value)));
                 }
             }
             
             public event XCCRTINDEXRowChangeEventHandler XCCRTINDEXRowDeleting {
                 add {
-                    this.q = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Combine(this.q, value)));
+                    this.rowDeleting = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Combine(this.rowDeleting, value)));
                 }
                 remove {
-                    this.q = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Remove(this.q, value)));
+                    this.rowDeleting = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Remove(this.rowDeleting, value)));
                 }
             }
             
             public event XCCRTINDEXRowChangeEventHandler XCCRTINDEXRowDeleted {
                 add {
-                    this.r = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Combine(this.r, value)));
+                    this.rowDeleted = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Combine(this.rowDeleted, value)));
                 }
                 remove {
-                    this.r = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Remove(this.r, value)));
+                    this.rowDeleted = ((XCCRTINDEXRowChangeEventHandler)(System.Delegate.Remove(this.rowDeleted, value)));
                 }
             }
             
@@ -235,32 +235,32 @@ namespace CaldaLio {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.p != null)) {
-                    this.p(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
+                if ((this.rowChanged != null)) {
+                    this.rowChanged(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.o != null)) {
-                    this.o(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
+                if ((this.rowChanging != null)) {
+                    this.rowChanging(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.r != null)) {
-                    this.r(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.q != null)) {
-                    this.q(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
+                if ((this.rowDeleting != null)) {
+                    this.rowDeleting(this, new XCCRTINDEXRowChangeEvent(((XCCRTINDEXRow)(e.Row)), e.Action));
                 }
             }
             

@@ -82,17 +82,16 @@ namespace CaldaLio {
             private DataColumn columnMSGCAT;
             
             /// <summary>
-            /// These fields hold the handlers for the row events below: s for
-            /// XCUNUSEDIXRowChanging, t for Changed, u for Deleting and v for Deleted. A field is
-            /// null while no handler is attached.
+            /// These fields hold the handlers for the row events below. A field is null while no
+            /// handler is attached.
             /// </summary>
-            private XCUNUSEDIXRowChangeEventHandler s;
+            private XCUNUSEDIXRowChangeEventHandler rowChanging;
             
-            private XCUNUSEDIXRowChangeEventHandler t;
+            private XCUNUSEDIXRowChangeEventHandler rowChanged;
             
-            private XCUNUSEDIXRowChangeEventHandler u;
+            private XCUNUSEDIXRowChangeEventHandler rowDeleting;
             
-            private XCUNUSEDIXRowChangeEventHandler v;
+            private XCUNUSEDIXRowChangeEventHandler rowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public XCUNUSEDIXDataTable() {
@@ -385,37 +384,37 @@ namespace CaldaLio {
             /// </summary>
             public event XCUNUSEDIXRowChangeEventHandler XCUNUSEDIXRowChanging {
                 add {
-                    this.s = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.s, value)));
+                    this.rowChanging = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.rowChanging, value)));
                 }
                 remove {
-                    this.s = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.s, value)));
+                    this.rowChanging = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.rowChanging, value)));
                 }
             }
 
             public event XCUNUSEDIXRowChangeEventHandler XCUNUSEDIXRowChanged {
                 add {
-                    this.t = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.t, value)));
+                    this.rowChanged = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.rowChanged, value)));
                 }
                 remove {
-                    this.t = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.t, value)));
+                    this.rowChanged = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.rowChanged, value)));
                 }
             }
             
             public event XCUNUSEDIXRowChangeEventHandler XCUNUSEDIXRowDeleting {
                 add {
-                    this.u = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.u, value)));
+                    this.rowDeleting = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.rowDeleting, value)));
                 }
                 remove {
-                    this.u = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.u, value)));
+                    this.rowDeleting = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.rowDeleting, value)));
                 }
             }
             
             public event XCUNUSEDIXRowChangeEventHandler XCUNUSEDIXRowDeleted {
                 add {
-                    this.v = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.v, value)));
+                    this.rowDeleted = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Combine(this.rowDeleted, value)));
                 }
                 remove {
-                    this.v = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.v, value)));
+                    this.rowDeleted = ((XCUNUSEDIXRowChangeEventHandler)(System.Delegate.Remove(this.rowDeleted, value)));
                 }
             }
                             

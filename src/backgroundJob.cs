@@ -240,8 +240,8 @@ namespace CaldaLio
         //this function, given timestamp, runs the schedrules that have the timestamp less than this one that is in run state 'y'
         private void RunReport(string timestamp)
         {
-            string id, qry, type, msg, recp, sql;
-            int showToGUI;
+            string reportName, qry, type, msg, recp, sql;
+            int emailFlag;
             frmLoadSavedReport frm = null;
             try
             {
@@ -252,9 +252,9 @@ namespace CaldaLio
 
                 while (dr.Read())
                 {
-                    id = dr.GetString(1).Trim();
+                    reportName = dr.GetString(1).Trim();
                     type = dr.GetString(2).Trim();
-                    showToGUI = dr.GetInt16(3);
+                    emailFlag = dr.GetInt16(3);
                     recp = dr.GetString(4);
                     sql = dr.GetString(5);
                     // The row is advanced before the report runs, so a report that throws is not
@@ -266,17 +266,17 @@ namespace CaldaLio
                     // other value mails it to RECIPIENTS.
                     if (sql.Trim() == "")
                     {
-                        if (showToGUI == 0)
-                            qry = frm.RunReport(id, type);
+                        if (emailFlag == 0)
+                            qry = frm.RunReport(reportName, type);
                         else
-                            frm.EmailReport(recp, id, type);
+                            frm.EmailReport(recp, reportName, type);
                     }
                     else
                     {
-                        if (showToGUI == 0)
-                            qry = frm.RunSQLReport(id, sql, type);
+                        if (emailFlag == 0)
+                            qry = frm.RunSQLReport(reportName, sql, type);
                         else
-                            frm.EmailSQLReport(recp, id, sql, type);
+                            frm.EmailSQLReport(recp, reportName, sql, type);
                     }
 
                 }//end while
@@ -315,30 +315,30 @@ namespace CaldaLio
             }
             else if (method == 3)   //Email Saved Report
             {
-                // prms is laid out as "server;report?recipients". For example, "S1;Weekly?list"
-                // gives server S1, report Weekly and recipients list.
-                string server = prms.Substring(0, prms.IndexOf(";"));
-                string rptName = prms.Substring(prms.IndexOf(";") + 1, prms.IndexOf("?") - prms.IndexOf(";") - 1);
+                // prms is laid out as "report;type?recipients". For example, "Weekly;PDF?list"
+                // gives report Weekly, type PDF and recipients list.
+                string reportName = prms.Substring(0, prms.IndexOf(";"));
+                string type = prms.Substring(prms.IndexOf(";") + 1, prms.IndexOf("?") - prms.IndexOf(";") - 1);
                 string rcp = prms.Substring(prms.IndexOf("?") + 1);
 
                 frmLoadSavedReport frm = new frmLoadSavedReport(this.cnn, action, this.dataLib);
                              
-                frm.EmailReport(rcp, "ALERT: " + msg, "Alert sent by Databeam's dataAlert. \n\n" + msg, server, rptName);
+                frm.EmailReport(rcp, "ALERT: " + msg, "Alert sent by Databeam's dataAlert. \n\n" + msg, reportName, type);
                 
             }
             else if (method == 5)   //SQL
             {
-                // prms is laid out as "server;description?sql|recipients". Blank recipients run
+                // prms is laid out as "report;type?sql|recipients". Blank recipients run
                 // the report instead of mailing it.
-                string server = prms.Substring(0, prms.IndexOf(";"));
-                string desc = prms.Substring(prms.IndexOf(";") + 1, prms.IndexOf("?") - prms.IndexOf(";") - 1);
+                string reportName = prms.Substring(0, prms.IndexOf(";"));
+                string type = prms.Substring(prms.IndexOf(";") + 1, prms.IndexOf("?") - prms.IndexOf(";") - 1);
                 string esql = prms.Substring(prms.IndexOf("?") + 1, prms.IndexOf("|") - prms.IndexOf("?") - 1);
                 string rcp = prms.Substring(prms.IndexOf("|") + 1);
                 frmLoadSavedReport frm = new frmLoadSavedReport(this.cnn, action, this.dataLib);
                 if (rcp.Trim() == "")
-                    frm.RunSQLReport(server, esql, desc);
+                    frm.RunSQLReport(reportName, esql, type);
                 else
-                    frm.EmailSQLReport(rcp.Trim(), server, esql, desc);   
+                    frm.EmailSQLReport(rcp.Trim(), reportName, esql, type);   
             }//end emailing sql report
 
         }//end sendAlert

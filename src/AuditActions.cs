@@ -97,9 +97,8 @@ namespace CaldaLio
 				myCmd.ExecuteNonQuery();
 				}
 
-			catch (Exception e)
+			catch (Exception)
 				{
-				string message = e.Message;
 				}
 			}
 

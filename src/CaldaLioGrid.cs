@@ -859,9 +859,8 @@ namespace CaldaLio
                         bj.Stop();
                         bjThread.Interrupt();
                     }
-                    catch (Exception error)
+                    catch (Exception)
                     {
-                        String abc = error.Message;
                     }
                 }
             }

@@ -480,7 +480,6 @@ namespace CaldaLio
             }
             catch (Exception f) when (f is FormatException || f is OverflowException)
             {
-                String ft = f.Message;
                 MessageBox.Show("Value for dataAlert's background job sleep time must be an integer between 5 and 1440.", "Warning");
                 blnValid = false;
             }
@@ -496,7 +495,6 @@ namespace CaldaLio
             }
             catch (Exception f) when (f is FormatException || f is OverflowException)
             {
-                String ft = f.Message;
                 MessageBox.Show("Interval for the Background job check must be an integer between 5 and 3600.", "Warning");
                 blnValid = false;
             }
@@ -513,7 +511,6 @@ namespace CaldaLio
             }
             catch (Exception f) when (f is FormatException || f is OverflowException)
             {
-                String ft = f.Message;
                 MessageBox.Show("HH must be an integer between 0 and 23 and MM must be an integer between 0 and 59.", "Warning");
                 blnValid = false;
             }
@@ -529,7 +526,6 @@ namespace CaldaLio
             }
             catch (Exception f) when (f is FormatException || f is OverflowException)
             {
-                String ft = f.Message;
                 MessageBox.Show("Number of records must be a positive integer", "Warning");
                 blnValid = false;
             }
@@ -558,7 +554,7 @@ namespace CaldaLio
                 action.ExecuteSQL(sql);
                 Int16 hh2 = Convert.ToInt16(txtPurgeHH.Text);
                 Int16 mm2 = Convert.ToInt16(txtPurgeMM.Text);
-                String hh, mm2_hh;
+                String hh, mm;
                 // Zero-padding keeps each part two digits wide, so the fixed offsets used when
                 // reading still line up.
                 if (hh2 < 10 )
@@ -566,12 +562,12 @@ namespace CaldaLio
                 else
                     hh = hh2.ToString();
                 if (mm2 < 10)
-                    mm2_hh = "0" + mm2.ToString();
+                    mm = "0" + mm2.ToString();
                 else
-                    mm2_hh = mm2.ToString();
+                    mm = mm2.ToString();
                 // This builds the HH.MM.SS text that getSettingValues reads back by position. For
                 // example, 2 and 5 become "02.05.00".
-                String hh_mm_ss = hh + "." + mm2_hh + ".00";
+                String hh_mm_ss = hh + "." + mm + ".00";
 
                 sql = "update " + dataLib + ".xcconfig set cvalue = '" + hh_mm_ss + "' where cproperty = 12";
                 action.ExecuteSQL(sql);

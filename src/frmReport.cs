@@ -30,14 +30,14 @@ namespace CaldaLio
 
             //Start the date range off a week 
         
-            DateTime assignment = DateTime.Today;
+            DateTime date = DateTime.Today;
             
-            assignment =  assignment.AddDays(-7);
-            startDate = assignment.ToString();
+            date =  date.AddDays(-7);
+            startDate = date.ToString();
             startDate = startDate.Substring(0, startDate.IndexOf(" "));
 
-            assignment = DateTime.Today;          
-            endDate = assignment.ToString();
+            date = DateTime.Today;          
+            endDate = date.ToString();
             endDate = endDate.Substring(0, endDate.IndexOf(" "));            
             
 
@@ -292,9 +292,9 @@ namespace CaldaLio
         private String allHeaderColumns(String uniqueID, AuditActions aa, String dtaLib)
         {
             String str = "";
-            String retrieveSNASQL = "SELECT HDRCOLFLGS FROM " + dtaLib + ".DJCAPTGT where UNIQUEID = " +
+            String sql = "SELECT HDRCOLFLGS FROM " + dtaLib + ".DJCAPTGT where UNIQUEID = " +
                 uniqueID;
-            String hdrcolflgs = aa.ExecuteScalarSQL(retrieveSNASQL).ToString();
+            String hdrcolflgs = aa.ExecuteScalarSQL(sql).ToString();
             
             if (hdrcolflgs[0] == 'Y')
                 str += "DJHDRTVTS AS \"Retrieve Time\",";
@@ -483,9 +483,9 @@ namespace CaldaLio
             gcReport.DataSource = dt;
 
             //Display "Audit on file...." message
-            DateTime assignment;
-            assignment = DateTime.Now;
-            lblReportFooter.Text = "Audit Report on file " + file.TrimEnd() + " created on " + assignment.ToString();   
+            DateTime date;
+            date = DateTime.Now;
+            lblReportFooter.Text = "Audit Report on file " + file.TrimEnd() + " created on " + date.ToString();   
 
 
             lblTitle.Text = file.TrimEnd() + " Audit Report";  

@@ -195,9 +195,8 @@ namespace CaldaLio
                             else
                                 System.Windows.Forms.MessageBox.Show("Start Date (# of days ago) has to be greater than or equal to End Date (# of days ago)", "Warning");
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            string temp3 = ex.Message;
                             System.Windows.Forms.MessageBox.Show("Please select a Start Date (# of days ago) and an End Date (# of days ago)", "Warning");
                         }
                         break;
@@ -280,8 +279,7 @@ namespace CaldaLio
         private bool SaveNameAlreadyExists(string saveAs)
         {
             string strSQL = "Select count(*) from " + dataLib + ".savedrpts where savefile = '" + saveAs.Replace("'", "''") + "'";
-            object obj = action.ExecuteScalarSQL(strSQL);
-            short count = Convert.ToInt16(obj);
+            short count = Convert.ToInt16(action.ExecuteScalarSQL(strSQL));
 
             // Returns true only when the count is exactly 1.
             if (count == 1)
